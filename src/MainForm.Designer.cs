@@ -594,6 +594,7 @@ namespace MaxSojCalculator
             // toolTip_date
             // 
             this.toolTip_date.AutomaticDelay = 0;
+            this.toolTip_date.AutoPopDelay = 5000;
             this.toolTip_date.ShowAlways = true;
             this.toolTip_date.ToolTipTitle = "체류정보";
             this.toolTip_date.UseAnimation = false;
