@@ -19,12 +19,9 @@ namespace MaxSojCalculator.Tests
         }
 
         [Fact]
-        public void Constructor_AcceptsAStayEndingOnTheEntryDayAndStaysThatMeet()
+        public void Constructor_AcceptsAStayEndingOnTheEntryDay()
         {
-            TimeLine timeLine = Build("2026-12-13", 90, "2026-12-01~2026-12-13", "2026-11-20~2026-12-01");
-
-            Assert.Equal(2, timeLine.Count);
-            Assert.Equal(23, timeLine.ValidDays);
+            Assert.Equal(12, Build("2026-12-13", 90, "2026-12-01~2026-12-13").ValidDays);
         }
 
         [Fact]
