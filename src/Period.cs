@@ -192,9 +192,7 @@ namespace MaxSojCalculator
 
         public object Clone()    //Copy
         {
-            // The copy is built from the recorded dates only, so a narrowed valid range is reset
-            // to the full stay.
-            return new Period(this.StartDate, this.EndDate);
+            return new Period(this.StartDate, this.EndDate, this.ValidStartDate, this.ValidEndDate);
         }
 
         public bool HasNoOverlap(object obj)

@@ -24,6 +24,7 @@ namespace MaxSojCalculator.Tests
             Assert.Equal(DateTime.Parse("2026-06-30"), cropped.EndDate);
             Assert.Equal(DateTime.Parse("2026-06-16"), cropped.ValidStartDate);
             Assert.Equal(14, cropped.ValidDays);
+            Assert.Equal(14, ((Period)cropped.Clone()).ValidDays);
         }
 
         [Theory]
