@@ -199,7 +199,9 @@ namespace MaxSojCalculator
 
             cmbBox_simBaseDate.Items.Clear();
             cmbBox_simBaseDate.MaxDropDownItems = 1;
+            Control[] cells = flowLayoutPanel_simulation.Controls.Cast<Control>().ToArray();
             flowLayoutPanel_simulation.Controls.Clear();
+            foreach (Control cell in cells) cell.Dispose();
 
             rtb_simDetailedDescription.Clear();
         }
@@ -285,7 +287,9 @@ namespace MaxSojCalculator
         private void ClearSimulatedResult()
         {
             cmbBox_simBaseDate.Items.Clear();
+            Control[] cells = flowLayoutPanel_simulation.Controls.Cast<Control>().ToArray();
             flowLayoutPanel_simulation.Controls.Clear();
+            foreach (Control cell in cells) cell.Dispose();
             rtb_simDetailedDescription.Clear();
             toolTip_date.RemoveAll();
         }
@@ -445,7 +449,9 @@ namespace MaxSojCalculator
             // 상단에 간단한 설명을 덧붙임.
             // 처음으로 조건을 벗어나는 요소는 (마지막 요소가 아니면) ComboBox에 추가하고 중단.
             cmbBox_simBaseDate.Items.Clear();
+            Control[] cells = flowLayoutPanel_simulation.Controls.Cast<Control>().ToArray();
             flowLayoutPanel_simulation.Controls.Clear();
+            foreach (Control cell in cells) cell.Dispose();
             rtb_simDetailedDescription.Clear();
 
             for (int i = 0; i < timeLines.Count; i++)
@@ -470,7 +476,9 @@ namespace MaxSojCalculator
 
         private void RefreshSimulation()
         {
+            Control[] cells = flowLayoutPanel_simulation.Controls.Cast<Control>().ToArray();
             flowLayoutPanel_simulation.Controls.Clear();
+            foreach (Control cell in cells) cell.Dispose();
             rtb_simDetailedDescription.Clear();
             toolTip_date.RemoveAll();
         }

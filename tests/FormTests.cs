@@ -123,6 +123,9 @@ namespace MaxSojCalculator.Tests
             string description = Find<RichTextBox>("rtb_simDetailedDescription").Text;
             Assert.Contains("총 85일", description);
             Assert.EndsWith("해당 기준일에는 체류가 가능합니다.\n", description);
+
+            day.SelectedIndex = 16;
+            Assert.True(cells[0].IsDisposed);
         }
 
         [Fact]
