@@ -242,7 +242,7 @@ namespace MaxSojCalculator
             // table.
             if (grid_EDpairs.CurrentCell != null && e.KeyCode == Keys.Delete && grid_EDpairs.CurrentCell.RowIndex < table_EDpairs.Rows.Count)
             {
-                table_EDpairs.Rows.RemoveAt(grid_EDpairs.CurrentCell.RowIndex);
+                table_EDpairs.Rows.Remove(((DataRowView)grid_EDpairs.CurrentRow.DataBoundItem).Row);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -151,11 +152,14 @@ namespace MaxSojCalculator.Tests
             Records.Rows.Add("2026-07-01", "2026-08-10");
             Records.Rows.Add("2026-10-01", "2026-10-31");
             grid.CurrentCell = grid.Rows[0].Cells[0];
+            // Sorted newest first, as a second click on the 입국일자 header does: row 0 holds the second record.
+            grid.Sort(grid.Columns[0], ListSortDirection.Descending);
+            grid.CurrentCell = grid.Rows[0].Cells[0];
 
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
 
             // Mono's grid adds blank rows when the current cell is set; only the records count.
-            Assert.Equal(new object[] { "2026-10-01" }, Records.Rows.Cast<DataRow>().Select(r => r["입국일자"]).Where(v => v != DBNull.Value));
+            Assert.Equal(new object[] { "2026-07-01" }, Records.Rows.Cast<DataRow>().Select(r => r["입국일자"]).Where(v => v != DBNull.Value));
         }
 
         [Theory]
