@@ -329,7 +329,7 @@ namespace MaxSojCalculator
                 Size = new Size(pnl_location_offset + pnl_simulation.Width + pnl_pnl_gap + pnl_conditions.Width + pnl_location_offset + (Size.Width - ClientSize.Width), pnl_location_offset + pnl_simulation.Height + pnl_location_offset + pnl_bottom.Height + (Size.Height - ClientSize.Height));
                 // Screen.Bounds includes the taskbar area, and the extra 20 lifts the window
                 // slightly above centre.
-                Location = new Point(Screen.FromControl(this).Bounds.Width / 2 - this.Width / 2, Screen.FromControl(this).Bounds.Height / 2 - this.Height / 2 - 20);
+                Location = new Point(Screen.FromControl(this).Bounds.X + Screen.FromControl(this).Bounds.Width / 2 - this.Width / 2, Screen.FromControl(this).Bounds.Y + Screen.FromControl(this).Bounds.Height / 2 - this.Height / 2 - 20);
             }
             else
             {
@@ -345,7 +345,7 @@ namespace MaxSojCalculator
                 // right-hand stack is 192 + 353 + 119 + 82 plus three 5-pixel gaps, which is 761
                 // and fits inside its 764.
                 Size = new Size(pnl_location_offset + pnl_conditions.Width + pnl_location_offset + (Size.Width - ClientSize.Width), pnl_location_offset + pnl_simulation.Height + pnl_location_offset + pnl_bottom.Height + (Size.Height - ClientSize.Height));
-                Location = new Point(Screen.FromControl(this).Bounds.Width / 2 - this.Width / 2, Screen.FromControl(this).Bounds.Height / 2 - this.Height / 2 - 20);
+                Location = new Point(Screen.FromControl(this).Bounds.X + Screen.FromControl(this).Bounds.Width / 2 - this.Width / 2, Screen.FromControl(this).Bounds.Y + Screen.FromControl(this).Bounds.Height / 2 - this.Height / 2 - 20);
             }
         }
         #endregion
