@@ -459,7 +459,7 @@ namespace MaxSojCalculator
                 // Combo item i must stay the title of timeLines[i], because the selected index is
                 // used as the day offset. The first failing day is still listed unless it is the
                 // last timeline, and then the loop stops.
-                if (((TimeLine)timeLines[i]).IsInCodition)
+                if (((TimeLine)timeLines[i]).IsInCondition)
                 {
                     cmbBox_simBaseDate.Items.Add(((TimeLine)timeLines[i]).Title);
                 }
@@ -518,7 +518,7 @@ namespace MaxSojCalculator
                 int indexStart = rtb_simDetailedDescription.Text.Length;
                 Color description_color;
                 // This mirrors the day-0 rule in Calculate: the entry day is shown as refused when
-                // allowableDays is 0, whatever IsInCodition reports.
+                // allowableDays is 0, whatever IsInCondition reports.
                 if (selected_TL.DaysFromEntryDateToBaseDate == 0 && allowableDays == 0)
                 {
                     rtb_simDetailedDescription.AppendText(string.Format("입국 당일을 기준으로 이미 주기내 체류 최대허용일수를 채웠으므로 입국이 불가능합니다.\n"));
@@ -526,7 +526,7 @@ namespace MaxSojCalculator
                 }
                 else
                 {
-                    if (selected_TL.IsInCodition)
+                    if (selected_TL.IsInCondition)
                     {
                         rtb_simDetailedDescription.AppendText(string.Format("주기내 체류 최대허용일수를 초과하지 않았으므로 해당 기준일에는 체류가 가능합니다.\n"));
                         description_color = Color.Navy;
@@ -580,7 +580,7 @@ namespace MaxSojCalculator
                     {
                         // The same day-0 rule decides the colour: blue for allowed stay days, red
                         // otherwise.
-                        if (selected_TL.IsInCodition && !(selected_TL.DaysFromEntryDateToBaseDate == 0 && allowableDays == 0))
+                        if (selected_TL.IsInCondition && !(selected_TL.DaysFromEntryDateToBaseDate == 0 && allowableDays == 0))
                         {
                             date_label.ForeColor = Color.White;
                             pnl.BackColor = Color.CornflowerBlue;

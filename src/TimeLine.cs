@@ -50,7 +50,7 @@ namespace MaxSojCalculator
         /// </summary>
         public int DaysFromEntryDateToBaseDate => (BaseDate - EntryDate).Days;          //입국일자로 부터 출국일자까지의 일수.
 
-        public bool IsInCodition                //Cycle에서 규정하는 최장일수를 충족하는지 여부
+        public bool IsInCondition                //Cycle에서 규정하는 최장일수를 충족하는지 여부
         {
             get
             {

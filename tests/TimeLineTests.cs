@@ -45,9 +45,9 @@ namespace MaxSojCalculator.Tests
         [Theory]
         [InlineData(30, true)]
         [InlineData(29, false)]
-        public void IsInCodition_PassesAtExactlyTheMaximum(int maxDaysInCycle, bool expected)
+        public void IsInCondition_PassesAtExactlyTheMaximum(int maxDaysInCycle, bool expected)
         {
-            Assert.Equal(expected, Build("2026-12-13", maxDaysInCycle, "2026-10-01~2026-10-31").IsInCodition);
+            Assert.Equal(expected, Build("2026-12-13", maxDaysInCycle, "2026-10-01~2026-10-31").IsInCondition);
         }
 
         [Fact]
