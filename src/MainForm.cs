@@ -609,7 +609,7 @@ namespace MaxSojCalculator
                     pnl.Size = new Size((tableCell_size.Width), (tableCell_size.Height));
                     pnl.Margin = tableCell_padding;
                     pnl.BackColor = Color.Gainsboro;
-                    pnl.Name = "simDateTopPaddingPanel" + i.ToString();
+                    pnl.Name = "simDateBottomPaddingPanel" + i.ToString();
 
                     flowLayoutPanel_simulation.Controls.Add(pnl);
                 }
