@@ -83,33 +83,33 @@ namespace MaxSojCalculator
             Period p = null;
             // The cast runs before the type test, so a non-Period argument throws instead of
             // returning null.
-            Period obj2 = (Period)obj;
+            Period range = (Period)obj;
 
             if (obj is Period)
             {
-                if (ValidEndDate <= obj2.ValidStartDate || obj2.ValidEndDate <= ValidStartDate)
+                if (ValidEndDate <= range.ValidStartDate || range.ValidEndDate <= ValidStartDate)
                 {
                     return null;
                 }
 
                 DateTime startDate;
-                if (ValidStartDate > obj2.ValidStartDate)
+                if (ValidStartDate > range.ValidStartDate)
                 {
                     startDate = ValidStartDate;
                 }
                 else
                 {
-                    startDate = obj2.ValidStartDate;
+                    startDate = range.ValidStartDate;
                 }
 
                 DateTime endDate;
-                if (ValidEndDate < obj2.ValidEndDate)
+                if (ValidEndDate < range.ValidEndDate)
                 {
                     endDate = ValidEndDate;
                 }
                 else
                 {
-                    endDate = obj2.ValidEndDate;
+                    endDate = range.ValidEndDate;
                 }
 
                 // Recorded dates are kept and only the valid range is narrowed. Example: a stay
