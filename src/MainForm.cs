@@ -546,7 +546,7 @@ namespace MaxSojCalculator
                 {
                     Panel pnl = new Panel();
                     pnl.BorderStyle = tableCell_borderStyle;
-                    pnl.Size = new Size((tableCell_size.Width), (tableCell_size.Height));
+                    pnl.Size = new Size(tableCell_size.Width, tableCell_size.Height);
                     pnl.Margin = tableCell_padding;
                     pnl.BackColor = Color.Gainsboro;
                     pnl.Name = "simDateTopPaddingPanel" + i.ToString();
@@ -572,7 +572,7 @@ namespace MaxSojCalculator
 
                     Panel pnl = new Panel();
                     pnl.BorderStyle = tableCell_borderStyle;
-                    pnl.Size = new Size((tableCell_size.Width), (tableCell_size.Height));
+                    pnl.Size = new Size(tableCell_size.Width, tableCell_size.Height);
                     pnl.Margin = tableCell_padding;
                     pnl.Name = "simDatesPanel" + i.ToString();
 
@@ -606,7 +606,7 @@ namespace MaxSojCalculator
                 {
                     Panel pnl = new Panel();
                     pnl.BorderStyle = tableCell_borderStyle;
-                    pnl.Size = new Size((tableCell_size.Width), (tableCell_size.Height));
+                    pnl.Size = new Size(tableCell_size.Width, tableCell_size.Height);
                     pnl.Margin = tableCell_padding;
                     pnl.BackColor = Color.Gainsboro;
                     pnl.Name = "simDateBottomPaddingPanel" + i.ToString();

@@ -26,7 +26,7 @@ namespace MaxSojCalculator
         {
             if (startDate > endDate)        //시작일자가 종료일자보다 이후인 경우.
             {
-                throw new Exception("시작일자(" + (startDate).ToShortDateString() + ")가 종료일자(" + endDate.ToShortDateString() + ")보다 이후입니다.");
+                throw new Exception("시작일자(" + startDate.ToShortDateString() + ")가 종료일자(" + endDate.ToShortDateString() + ")보다 이후입니다.");
             }
 
             StartDate = startDate;
